@@ -1,0 +1,6 @@
+namespace Obsalin.DakarAutoCom.Models
+{
+    public class Log
+    {
+    }
+}
