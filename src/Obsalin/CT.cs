@@ -14,11 +14,13 @@ namespace Obsalin
         public string Password { get; set; } = "Password";
         public string IsSaveOnlyHasPhone { get; set; } = "Save only leads that have a phone";
         public string Interval { get; set; } = "Interval";
+        public string GetList { get; set; } = "Get list";
         public string GetDetail { get; set; } = "Get detail";
         public string NextPage { get; set; } = "Next page";
         public string Seconds { get; set; } = "seconds";
         public string FilterBlockedUrls { get; set; } = "Blocked URLs, one a line";
         public string ResetDefault { get; set; } = "Reset default";
+        public string IntervalNotNumber { get; set; } = "An interval must be a whole number of seconds.";
         public string PhoneInitial { get; set; } = "Only phones that begin with these initials are kept, one initial a line.";
     }
 }

@@ -104,6 +104,14 @@ namespace Obsalin
                 if (StringHelper.Right(FilterUrls.Text, 1) == "がぎぐ") FilterUrls.Text = FilterUrls.Text.Left(FilterUrls.Text.Length - 1);
 
                 i = 3;
+                foreach (var box in new[] { IntervalListMin, IntervalListMax, IntervalNextPageMin, IntervalNextPageMax, IntervalDetailMin, IntervalDetailMax })
+                {
+                    if (int.TryParse(box.Text, out _)) continue;
+                    DialogResult = System.Windows.Forms.DialogResult.None;
+                    box.Focus();
+                    System.Windows.Forms.MessageBox.Show(this, CT.Current.IntervalNotNumber, Text);
+                    return;
+                }
                 Session.Cfg.Username = Username.Text;  
                 Session.Cfg.Password = Password.Text.EncryptRSA("");
                 Session.Cfg.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
@@ -156,7 +164,7 @@ namespace Obsalin
             LblOptions.Text = t.Options;
             IsSaveOnlyHasPhone.Text = t.IsSaveOnlyHasPhone;
             LblInterval.Text = t.Interval;
-            LblIntervalList.Text = t.GetDetail;
+            LblIntervalList.Text = t.GetList;
             LblIntervalNextPage.Text = t.NextPage;
             LblIntervalDetail.Text = t.GetDetail;
             LblSecond1.Text = t.Seconds;

@@ -1,5 +1,5 @@
 using System;
-using System.Diagnostics;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using ExtensionMethods;
@@ -75,30 +75,33 @@ namespace Obsalin.Tests
         }
 
         [Fact]
-        public void ANonNumberIsReportedAndTheFieldsBeforeItAreKept()
+        public void ANonNumberIsShownAndKeepsTheDialogOpenWithNothingSaved()
         {
             var session = new AppSession("DKR", "Dakar", new AppSettings());
-            var report = new StringTraceListener();
-            Trace.Listeners.Add(report);
-            try
+            Form message = null;
+
+            using (var form = Open(session))
             {
-                using (var form = Open(session))
+                var timer = new Timer { Interval = 300 };
+                timer.Tick += (s, e) =>
                 {
-                    Ui.Get<TextBox>(form, "Username").Text = "carol";
-                    Ui.Get<TextBox>(form, "IntervalListMin").Text = "45";
-                    Ui.Get<TextBox>(form, "IntervalListMax").Text = "abc";
-                    Ui.Get<Button>(form, "btnOK").PerformClick();
-                }
-            }
-            finally
-            {
-                Trace.Listeners.Remove(report);
+                    timer.Stop();
+                    message = Application.OpenForms.Cast<Form>().Last();
+                    message.Close();
+                };
+                timer.Start();
+                Ui.Get<TextBox>(form, "Username").Text = "carol";
+                Ui.Get<TextBox>(form, "IntervalListMin").Text = "45";
+                Ui.Get<TextBox>(form, "IntervalListMax").Text = "abc";
+                Ui.Get<Button>(form, "btnOK").PerformClick();
+                timer.Stop();
+
+                Assert.True(message != null && message != form);
+                Assert.Equal(DialogResult.None, form.DialogResult);
             }
 
-            Assert.Contains("BtnExit_Click / 3", report.Text);
-            Assert.Equal("carol", session.Cfg.Username);
-            Assert.Equal(45, session.Cfg.IntervalListMin);
-            Assert.Equal(900, session.Cfg.IntervalListMax);
+            Assert.Equal("", session.Cfg.Username);
+            Assert.Equal(600, session.Cfg.IntervalListMin);
         }
 
         [Fact]
@@ -122,15 +125,6 @@ namespace Obsalin.Tests
                 Assert.Equal("77" + Environment.NewLine + "78", session.Cfg.FilterPhoneInitial);
             }
         }
-    }
-
-    internal class StringTraceListener : TraceListener
-    {
-        public string Text = "";
-
-        public override void Write(string message) { Text += message; }
-
-        public override void WriteLine(string message) { Text += message + "\n"; }
     }
 
     internal static class Ui
