@@ -17,17 +17,17 @@ namespace Obsalin
             this.LblInterval = new Sunny.UI.UILabel();
             this.LblIntervalList = new Sunny.UI.UILabel();
             this.IntervalListMin = new Sunny.UI.UITextBox();
-            this.uiLabel11 = new Sunny.UI.UILabel();
+            this.LblDash1 = new Sunny.UI.UILabel();
             this.IntervalListMax = new Sunny.UI.UITextBox();
             this.LblSecond1 = new Sunny.UI.UILabel();
             this.LblIntervalNextPage = new Sunny.UI.UILabel();
             this.IntervalNextPageMin = new Sunny.UI.UITextBox();
-            this.uiLabel7 = new Sunny.UI.UILabel();
+            this.LblDash2 = new Sunny.UI.UILabel();
             this.IntervalNextPageMax = new Sunny.UI.UITextBox();
             this.LblSecond2 = new Sunny.UI.UILabel();
             this.LblIntervalDetail = new Sunny.UI.UILabel();
             this.IntervalDetailMin = new Sunny.UI.UITextBox();
-            this.uiLabel1 = new Sunny.UI.UILabel();
+            this.LblDash3 = new Sunny.UI.UILabel();
             this.IntervalDetailMax = new Sunny.UI.UITextBox();
             this.LblSecond3 = new Sunny.UI.UILabel();
             this.BtnReset = new Sunny.UI.UISymbolButton();
@@ -55,9 +55,9 @@ namespace Obsalin
             this.TabOptions.Controls.AddRange(new System.Windows.Forms.Control[] {
                 this.LblLogin, this.LblUsername, this.Username, this.LblPassword, this.Password,
                 this.LblOptions, this.IsSaveOnlyHasPhone, this.LblInterval,
-                this.LblIntervalList, this.IntervalListMin, this.uiLabel11, this.IntervalListMax, this.LblSecond1,
-                this.LblIntervalNextPage, this.IntervalNextPageMin, this.uiLabel7, this.IntervalNextPageMax, this.LblSecond2,
-                this.LblIntervalDetail, this.IntervalDetailMin, this.uiLabel1, this.IntervalDetailMax, this.LblSecond3,
+                this.LblIntervalList, this.IntervalListMin, this.LblDash1, this.IntervalListMax, this.LblSecond1,
+                this.LblIntervalNextPage, this.IntervalNextPageMin, this.LblDash2, this.IntervalNextPageMax, this.LblSecond2,
+                this.LblIntervalDetail, this.IntervalDetailMin, this.LblDash3, this.IntervalDetailMax, this.LblSecond3,
                 this.BtnReset });
             this.LblLogin.Location = new System.Drawing.Point(10, 10);
             this.LblLogin.AutoSize = true;
@@ -81,9 +81,9 @@ namespace Obsalin
             this.LblIntervalList.Size = new System.Drawing.Size(120, 23);
             this.IntervalListMin.Location = new System.Drawing.Point(150, 190);
             this.IntervalListMin.Size = new System.Drawing.Size(70, 23);
-            this.uiLabel11.Location = new System.Drawing.Point(225, 190);
-            this.uiLabel11.Size = new System.Drawing.Size(15, 23);
-            this.uiLabel11.Text = "-";
+            this.LblDash1.Location = new System.Drawing.Point(225, 190);
+            this.LblDash1.Size = new System.Drawing.Size(15, 23);
+            this.LblDash1.Text = "-";
             this.IntervalListMax.Location = new System.Drawing.Point(245, 190);
             this.IntervalListMax.Size = new System.Drawing.Size(70, 23);
             this.LblSecond1.Location = new System.Drawing.Point(320, 190);
@@ -92,9 +92,9 @@ namespace Obsalin
             this.LblIntervalNextPage.Size = new System.Drawing.Size(120, 23);
             this.IntervalNextPageMin.Location = new System.Drawing.Point(150, 220);
             this.IntervalNextPageMin.Size = new System.Drawing.Size(70, 23);
-            this.uiLabel7.Location = new System.Drawing.Point(225, 220);
-            this.uiLabel7.Size = new System.Drawing.Size(15, 23);
-            this.uiLabel7.Text = "-";
+            this.LblDash2.Location = new System.Drawing.Point(225, 220);
+            this.LblDash2.Size = new System.Drawing.Size(15, 23);
+            this.LblDash2.Text = "-";
             this.IntervalNextPageMax.Location = new System.Drawing.Point(245, 220);
             this.IntervalNextPageMax.Size = new System.Drawing.Size(70, 23);
             this.LblSecond2.Location = new System.Drawing.Point(320, 220);
@@ -103,9 +103,9 @@ namespace Obsalin
             this.LblIntervalDetail.Size = new System.Drawing.Size(120, 23);
             this.IntervalDetailMin.Location = new System.Drawing.Point(150, 250);
             this.IntervalDetailMin.Size = new System.Drawing.Size(70, 23);
-            this.uiLabel1.Location = new System.Drawing.Point(225, 250);
-            this.uiLabel1.Size = new System.Drawing.Size(15, 23);
-            this.uiLabel1.Text = "-";
+            this.LblDash3.Location = new System.Drawing.Point(225, 250);
+            this.LblDash3.Size = new System.Drawing.Size(15, 23);
+            this.LblDash3.Text = "-";
             this.IntervalDetailMax.Location = new System.Drawing.Point(245, 250);
             this.IntervalDetailMax.Size = new System.Drawing.Size(70, 23);
             this.LblSecond3.Location = new System.Drawing.Point(320, 250);
